@@ -2,8 +2,6 @@ namespace adlcp_rootv1p2.imscp {
 	using System;
 	using System.Collections;
 	using System.Xml;
-	using System.Xml.Schema;
-	using Altova.Types;
 
 		/// <summary>
 		/// Typed wrapper over a manifest element, with attributes identifier, version and xml:base

@@ -1,5 +1,4 @@
 namespace adlcp_rootv1p2.imscp {
-	using System;
 	using System.Xml;
 
 		/// <summary>

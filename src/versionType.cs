@@ -1,7 +1,4 @@
 namespace adlcp_rootv1p2.imscp {
-	using System;
-	using Altova.Types;
-
 		/// <summary>
 		/// The manifest's version attribute value. It keeps the string as given: no facet is
 		/// checked, as manifestType checks no schema rule.
